@@ -1,0 +1,7 @@
+namespace Dordaren.FakesSample.Common
+{
+    public interface IInt32Id
+    {
+        int Id { get; set; }
+    }
+}
