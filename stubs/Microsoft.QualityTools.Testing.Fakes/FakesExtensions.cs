@@ -19,10 +19,14 @@ namespace Microsoft.QualityTools.Testing.Fakes
             f == null ? null : (instance, a1) => f(a1);
         public static FakesDelegates.Func<TInstance, T1, T2, TResult> Uncurrify<TInstance, T1, T2, TResult>(this FakesDelegates.Func<T1, T2, TResult> f) =>
             f == null ? null : (instance, a1, a2) => f(a1, a2);
+        public static FakesDelegates.Func<TInstance, T1, T2, T3, TResult> Uncurrify<TInstance, T1, T2, T3, TResult>(this FakesDelegates.Func<T1, T2, T3, TResult> f) =>
+            f == null ? null : (instance, a1, a2, a3) => f(a1, a2, a3);
         public static FakesDelegates.Func<TInstance, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<TInstance, T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> f) =>
             f == null ? null : (instance, a1, a2, a3, a4, a5, a6) => f(a1, a2, a3, a4, a5, a6);
         public static FakesDelegates.Func<TInstance, T1, T2, T3, T4, T5, T6, T7, TResult> Uncurrify<TInstance, T1, T2, T3, T4, T5, T6, T7, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, TResult> f) =>
             f == null ? null : (instance, a1, a2, a3, a4, a5, a6, a7) => f(a1, a2, a3, a4, a5, a6, a7);
+        public static FakesDelegates.Func<TInstance, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult> Uncurrify<TInstance, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult> f) =>
+            f == null ? null : (instance, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13) => f(a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13);
         public static FakesDelegates.Func<TInstance, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult> Uncurrify<TInstance, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult> f) =>
             f == null ? null : (instance, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13, a14) => f(a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13, a14);
         public static FakesDelegates.Action<object, T1> Uncurrify<T1>(this FakesDelegates.Action<T1> f) =>
@@ -33,9 +37,5 @@ namespace Microsoft.QualityTools.Testing.Fakes
             f == null ? null : (instance) => f();
         public static FakesDelegates.Func<object, T1, TResult> Uncurrify<T1, TResult>(this FakesDelegates.Func<T1, TResult> f) =>
             f == null ? null : (instance, a1) => f(a1);
-        public static FakesDelegates.Func<object, T1, T2, T3, TResult> Uncurrify<T1, T2, T3, TResult>(this FakesDelegates.Func<T1, T2, T3, TResult> f) =>
-            f == null ? null : (instance, a1, a2, a3) => f(a1, a2, a3);
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TResult> f) =>
-            f == null ? null : (instance, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13) => f(a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13);
     }
 }

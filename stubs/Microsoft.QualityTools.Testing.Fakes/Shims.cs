@@ -243,6 +243,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         {
             if (!DetouredKeys.Add((method.DeclaringType, method.MetadataToken)))
                 return;
+            // Harmony patches a method as its declaring type reflects it, not as found through a derived type.
+            method = MethodBase.GetMethodFromHandle(method.MethodHandle, method.DeclaringType.TypeHandle);
             Detoured.Add(method);
             Harmony.Patch(method, transpiler: new HarmonyMethod(typeof(ShimRuntime).GetMethod(nameof(DispatchingBody), BindingFlags.NonPublic | BindingFlags.Static)));
         }
