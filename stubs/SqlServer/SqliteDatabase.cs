@@ -65,28 +65,31 @@ namespace SqlServer
 
         private readonly SqliteConnection connection;
 
-        public SqliteDatabase(string file)
+        public SqliteDatabase(string file, long maximumSize = 0)
         {
             connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Pooling = false }.ToString());
             connection.Open();
             connection.CreateFunction("SCOPE_IDENTITY", () => raw.sqlite3_last_insert_rowid(connection.Handle));
             raw.sqlite3_busy_timeout(connection.Handle, 10000);
+            if (maximumSize > 0)
+            {
+                // A pragma takes no parameters; the page count (of 4096-byte pages, SQLite's default) is the stand-in's own number.
+                long pages = Math.Max(1, maximumSize / 4096);
+                ExecuteAll("PRAGMA max_page_count = " + pages.ToString(CultureInfo.InvariantCulture));
+            }
         }
 
         /// <summary>Runs a script of batches parted by GO lines.</summary>
         public void RunScript(string script)
         {
             foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
-            {
-                foreach (StatementResult result in Execute(batch, null))
-                {
-                }
-            }
+                ExecuteAll(batch);
         }
 
-        public void Transaction(string statement)
+        /// <summary>Runs statements that take no parameters, for what they do.</summary>
+        public void ExecuteAll(string sql)
         {
-            foreach (StatementResult result in Execute(statement, null))
+            foreach (StatementResult result in Execute(sql, null))
             {
             }
         }
@@ -94,7 +97,7 @@ namespace SqlServer
         public void RollbackOpenTransaction()
         {
             if (raw.sqlite3_get_autocommit(connection.Handle) == 0)
-                Transaction("ROLLBACK");
+                ExecuteAll("ROLLBACK");
         }
 
         /// <summary>Runs the statements of sql one after the other, each with the parameters it names.</summary>

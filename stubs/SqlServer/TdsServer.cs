@@ -15,11 +15,16 @@ namespace SqlServer
         private readonly TcpListener listener;
         private readonly string databaseFile = Path.Combine(Path.GetTempPath(), "SqlServerStandIn-" + Guid.NewGuid().ToString("N") + ".db");
         private readonly List<TcpClient> clients = new List<TcpClient>();
+        private readonly long maximumSize;
         private volatile bool stopped;
 
-        /// <summary>Starts listening on 127.0.0.1 (port 0: a free one), on a new database made by schemaScript.</summary>
-        public TdsServer(int port = 0, string schemaScript = null)
+        /// <summary>
+        /// Starts listening on 127.0.0.1 (port 0: a free one), on a new database made by schemaScript. A maximum size
+        /// in bytes (0: none) stands for a disk that is full once the database has grown to it.
+        /// </summary>
+        public TdsServer(int port = 0, string schemaScript = null, long maximumSize = 0)
         {
+            this.maximumSize = maximumSize;
             using (SqliteDatabase database = new SqliteDatabase(databaseFile))
                 database.RunScript(schemaScript ?? string.Empty);
             listener = new TcpListener(IPAddress.Loopback, port);
@@ -54,7 +59,7 @@ namespace SqlServer
             try
             {
                 using (client)
-                using (SqliteDatabase database = new SqliteDatabase(databaseFile))
+                using (SqliteDatabase database = new SqliteDatabase(databaseFile, maximumSize))
                     new TdsSession(client.GetStream(), database).Run();
             }
             catch (IOException)

@@ -287,15 +287,15 @@ namespace SqlServer
                 switch (requestType)
                 {
                     case 5:
-                        database.Transaction("BEGIN");
+                        database.ExecuteAll("BEGIN");
                         EnvChange(8, BitConverter.GetBytes(++transactionDescriptor), new byte[0], false);
                         break;
                     case 7:
-                        database.Transaction("COMMIT");
+                        database.ExecuteAll("COMMIT");
                         EnvChange(9, new byte[0], descriptor, false);
                         break;
                     case 8:
-                        database.Transaction("ROLLBACK");
+                        database.ExecuteAll("ROLLBACK");
                         EnvChange(10, new byte[0], descriptor, false);
                         break;
                     default:
