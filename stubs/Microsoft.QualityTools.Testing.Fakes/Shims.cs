@@ -53,33 +53,26 @@ namespace Microsoft.QualityTools.Testing.Fakes
 
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
 {
+    /// <summary>Marks a shim type with the class it shims; the runtime reads nothing from it.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ShimClassAttribute : Attribute
     {
         public ShimClassAttribute(Type shimmedType)
         {
-            ShimmedType = shimmedType;
         }
-
-        public Type ShimmedType { get; }
     }
 
+    /// <summary>Marks a shim setter with the method it detours; the runtime reads nothing from it.</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public sealed class ShimMethodAttribute : Attribute
     {
         public ShimMethodAttribute(string name, BindingFlags bindingFlags)
         {
-            Name = name;
-            BindingFlags = bindingFlags;
         }
 
-        public ShimMethodAttribute(string name, int bindingFlags) : this(name, (BindingFlags)bindingFlags)
+        public ShimMethodAttribute(string name, int bindingFlags)
         {
         }
-
-        public string Name { get; }
-
-        public BindingFlags BindingFlags { get; }
     }
 
     public abstract class ShimBase<T>

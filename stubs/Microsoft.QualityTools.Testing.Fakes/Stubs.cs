@@ -6,15 +6,13 @@ using System.Reflection;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 {
+    /// <summary>Marks a stub type with the type it stubs; the runtime reads nothing from it.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class StubClassAttribute : Attribute
     {
         public StubClassAttribute(Type stubbedType)
         {
-            StubbedType = stubbedType;
         }
-
-        public Type StubbedType { get; }
     }
 
     public interface IStub
