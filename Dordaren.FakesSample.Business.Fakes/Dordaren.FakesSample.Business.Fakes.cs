@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -89,7 +90,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.Logger> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Constructors have no existing instance to bind to, so this setter is static and
@@ -104,7 +105,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Action<System.Exception> WriteToLogException
         {
-            [ShimMethod("WriteToLog", 20)]
+            [ShimMethod("WriteToLog", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify wraps the receiver-less delegate so the runtime can hand it the Logger
@@ -128,7 +129,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.Logger, System.Exception> WriteToLogException
             {
-                [ShimMethod("WriteToLog", 20)]
+                [ShimMethod("WriteToLog", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The instance argument is null, so the detour applies to every Logger. The
@@ -205,7 +206,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.ILogger> ConstructorILogger
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The delegate receives the new PersonManager followed by the ILogger argument
@@ -219,7 +220,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Func<global::Dordaren.FakesSample.Business.IPerson> CreateNew
         {
-            [ShimMethod("CreateNew", 20)]
+            [ShimMethod("CreateNew", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Func with only a return type is uncurried on PersonManager. The returned IPerson
@@ -233,10 +234,9 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Action FixDiskSpaceProblem
         {
-            // The flag value here matches the non-public instance setter below. In this file 20
-            // pairs with SetShimPublicInstance, 36 with SetShimNonPublicInstance and 40 with
-            // SetShimNonPublicStatic, so change the flag and the call together.
-            [ShimMethod("FixDiskSpaceProblem", 36)]
+            // The binding flags here match the non-public instance setter below, so change the
+            // flags and the call together.
+            [ShimMethod("FixDiskSpaceProblem", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Action with no arguments is uncurried on PersonManager alone, so the delegate
@@ -250,7 +250,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Func<int, global::Dordaren.FakesSample.Business.IPerson> LoadByIdInt32
         {
-            [ShimMethod("LoadById", 20)]
+            [ShimMethod("LoadById", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The trailing type list must match the LoadById signature exactly. The return
@@ -265,7 +265,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.IPerson> SaveExistingIPerson
         {
-            [ShimMethod("SaveExisting", 40)]
+            [ShimMethod("SaveExisting", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // The target method is static and non-public, so there is no receiver to uncurry
@@ -280,7 +280,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Action<global::Dordaren.FakesSample.Business.IPerson> SaveIPerson
         {
-            [ShimMethod("Save", 20)]
+            [ShimMethod("Save", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.IPerson>(value), typeof(global::Dordaren.FakesSample.Business.PersonManager), this.Instance, "Save", typeof(void), typeof(global::Dordaren.FakesSample.Business.IPerson));
@@ -292,7 +292,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public FakesDelegates.Action<global::Dordaren.FakesSample.Business.IPerson> SaveNewIPerson
         {
-            [ShimMethod("SaveNew", 36)]
+            [ShimMethod("SaveNew", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.IPerson>(value), typeof(global::Dordaren.FakesSample.Business.PersonManager), this.Instance, "SaveNew", typeof(void), typeof(global::Dordaren.FakesSample.Business.IPerson));
@@ -313,7 +313,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.IPerson> CreateNew
             {
-                [ShimMethod("CreateNew", 20)]
+                [ShimMethod("CreateNew", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // All-instance form of CreateNew. The receiver is an explicit parameter, and
@@ -327,7 +327,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.PersonManager> FixDiskSpaceProblem
             {
-                [ShimMethod("FixDiskSpaceProblem", 36)]
+                [ShimMethod("FixDiskSpaceProblem", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public instance method shimmed for all instances. The setter kind must
@@ -341,7 +341,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Business.PersonManager, int, global::Dordaren.FakesSample.Business.IPerson> LoadByIdInt32
             {
-                [ShimMethod("LoadById", 20)]
+                [ShimMethod("LoadById", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Business.PersonManager), null, "LoadById", typeof(global::Dordaren.FakesSample.Business.IPerson), typeof(int));
@@ -353,7 +353,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.IPerson> SaveIPerson
             {
-                [ShimMethod("Save", 20)]
+                [ShimMethod("Save", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Business.PersonManager), null, "Save", typeof(void), typeof(global::Dordaren.FakesSample.Business.IPerson));
@@ -365,7 +365,7 @@ namespace Dordaren.FakesSample.Business.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.PersonManager, global::Dordaren.FakesSample.Business.IPerson> SaveNewIPerson
             {
-                [ShimMethod("SaveNew", 36)]
+                [ShimMethod("SaveNew", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.Business.PersonManager), null, "SaveNew", typeof(void), typeof(global::Dordaren.FakesSample.Business.IPerson));
@@ -456,7 +456,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.SqlServerOutOfDiskSpaceException> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Business.SqlServerOutOfDiskSpaceException), null, ".ctor", typeof(void));
@@ -468,7 +468,7 @@ namespace Dordaren.FakesSample.Business.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Business.SqlServerOutOfDiskSpaceException, string> ConstructorString
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This overload differs from Constructor only in the string parameter type listed

@@ -1,6 +1,7 @@
 namespace Dordaren.FakesSample.Common.Fakes {
     using System;
     using System.Collections;
+    using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -31,10 +32,9 @@ namespace Dordaren.FakesSample.Common.Fakes {
         /// Sets the underlying delegate for 'Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.BeforeReturn(System.Collections.Generic.IList&lt;T&gt;)'.
         /// </summary>
         public FakesDelegates.Func<System.Collections.Generic.IList<T>, System.Collections.Generic.IList<T>> BeforeReturnIListOfT0 {
-            // The number passed with the method name selects the member's binding flags; 36 is
-            // used for every non-public instance member here and 20 for every public one, so it
-            // must match the visibility of the target member.
-            [ShimMethod("BeforeReturn", 36)]
+            // The binding flags passed with the method name must match the visibility of the
+            // target member.
+            [ShimMethod("BeforeReturn", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
 // The test's delegate takes only the list, but the runtime calls shims with the receiving instance
 // first, so Uncurrify adds that leading parameter and drops it before calling the test's code.
@@ -48,7 +48,7 @@ ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Dordaren.Fakes
         /// Sets the underlying delegate for 'T Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.BeforeReturn(T)'.
         /// </summary>
         public FakesDelegates.Func<T, T> BeforeReturnT0 {
-            [ShimMethod("BeforeReturn", 36)]
+            [ShimMethod("BeforeReturn", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
 FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T, T> shimDelegate = value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T, T>();
 // Passing T for both parameter and return picks the single-item overload; swapping in IList would
@@ -101,7 +101,7 @@ ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Dordaren.Fakes
         /// Sets the underlying delegate for 'Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.RepositoryMock()'.
         /// </summary>
         public static FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
 // A null instance makes this apply to every construction of the type, which is why the property is
 // static and takes the new object as its only argument.
@@ -112,7 +112,7 @@ ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Com
         /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.Delete(T)'.
         /// </summary>
         public FakesDelegates.Action<T> DeleteT0 {
-            [ShimMethod("Delete", 20)]
+            [ShimMethod("Delete", BindingFlags.Instance | BindingFlags.Public)]
             set {
 FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T> shimDelegate = value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T>();
 // this.Instance limits the detour to the one object this shim wraps; other instances keep their
@@ -124,7 +124,7 @@ ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSam
         /// Sets the underlying delegate for 'System.Collections.Generic.IList&lt;T&gt; Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetAll()'.
         /// </summary>
         public FakesDelegates.Func<System.Collections.Generic.IList<T>> GetAll {
-            [ShimMethod("GetAll", 20)]
+            [ShimMethod("GetAll", BindingFlags.Instance | BindingFlags.Public)]
             set {
 ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.IList<T>>(), typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), this.Instance, "GetAll", typeof(System.Collections.Generic.IList<T>));
             }
@@ -133,7 +133,7 @@ ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Dordaren.FakesSample.C
         /// Sets the underlying delegate for 'T Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetById(System.Int32)'.
         /// </summary>
         public FakesDelegates.Func<int, T> GetByIdInt32 {
-            [ShimMethod("GetById", 20)]
+            [ShimMethod("GetById", BindingFlags.Instance | BindingFlags.Public)]
             set {
 FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, int, T> shimDelegate = value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, int, T>();
 ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), this.Instance, "GetById", typeof(T), typeof(int));
@@ -143,7 +143,7 @@ ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSam
         /// Sets the underlying delegate for 'System.Int32 Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetNextIdValue()'.
         /// </summary>
         public FakesDelegates.Func<int> GetNextIdValue {
-            [ShimMethod("GetNextIdValue", 36)]
+            [ShimMethod("GetNextIdValue", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
 // GetNextIdValue is non-public, so the non-public form of the call is needed; the public form
 // would find no such member.
@@ -154,7 +154,7 @@ ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Dordaren.FakesSampl
         /// Sets the underlying delegate for 'System.Collections.Generic.List&lt;T&gt; Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.get_Items()'.
         /// </summary>
         public FakesDelegates.Func<System.Collections.Generic.List<T>> ItemsGet {
-            [ShimMethod("get_Items", 36)]
+            [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
 // The accessor name get_Items is the one the compiler gives the property getter, so renaming the
 // property breaks this lookup.
@@ -165,7 +165,7 @@ ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Dordaren.FakesSampl
         /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.set_Items(System.Collections.Generic.List&lt;T&gt;)'.
         /// </summary>
         public FakesDelegates.Action<System.Collections.Generic.List<T>> ItemsSetListOfT0 {
-            [ShimMethod("set_Items", 36)]
+            [ShimMethod("set_Items", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
 FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.List<T>> shimDelegate = value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.List<T>>();
 // The setter is a separate method from the getter and must be shimmed on its own; shimming one
@@ -177,7 +177,7 @@ ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Dordaren.Fakes
         /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.Save(T)'.
         /// </summary>
         public FakesDelegates.Action<T> SaveT0 {
-            [ShimMethod("Save", 20)]
+            [ShimMethod("Save", BindingFlags.Instance | BindingFlags.Public)]
             set {
 FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T> shimDelegate = value.Uncurrify<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T>();
 ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), this.Instance, "Save", typeof(void), typeof(T));
@@ -193,7 +193,7 @@ ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSam
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.IList<T>, System.Collections.Generic.IList<T>> BeforeReturnIListOfT0 {
                 // Delegates set through AllInstances receive the instance as their first argument,
                 // since no single object is bound.
-                [ShimMethod("BeforeReturn", 36)]
+                [ShimMethod("BeforeReturn", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
 // A null instance applies the detour to every RepositoryMock<T> of this T, including ones created
 // after it is set.
@@ -204,7 +204,7 @@ ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.
             /// Sets the underlying delegate for 'T Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.BeforeReturn(T)'.
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T, T> BeforeReturnT0 {
-                [ShimMethod("BeforeReturn", 36)]
+                [ShimMethod("BeforeReturn", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
 ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "BeforeReturn", typeof(T), typeof(T));
                 }
@@ -213,7 +213,7 @@ ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.
             /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.Delete(T)'.
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T> DeleteT0 {
-                [ShimMethod("Delete", 20)]
+                [ShimMethod("Delete", BindingFlags.Instance | BindingFlags.Public)]
                 set {
 ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "Delete", typeof(void), typeof(T));
                 }
@@ -222,7 +222,7 @@ ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Com
             /// Sets the underlying delegate for 'System.Collections.Generic.IList&lt;T&gt; Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetAll()'.
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.IList<T>> GetAll {
-                [ShimMethod("GetAll", 20)]
+                [ShimMethod("GetAll", BindingFlags.Instance | BindingFlags.Public)]
                 set {
 ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "GetAll", typeof(System.Collections.Generic.IList<T>));
                 }
@@ -231,7 +231,7 @@ ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Com
             /// Sets the underlying delegate for 'T Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetById(System.Int32)'.
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, int, T> GetByIdInt32 {
-                [ShimMethod("GetById", 20)]
+                [ShimMethod("GetById", BindingFlags.Instance | BindingFlags.Public)]
                 set {
 ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "GetById", typeof(T), typeof(int));
                 }
@@ -240,7 +240,7 @@ ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Com
             /// Sets the underlying delegate for 'System.Int32 Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.GetNextIdValue()'.
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, int> GetNextIdValue {
-                [ShimMethod("GetNextIdValue", 36)]
+                [ShimMethod("GetNextIdValue", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
 ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "GetNextIdValue", typeof(int));
                 }
@@ -249,7 +249,7 @@ ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.
             /// Sets the underlying delegate for 'System.Collections.Generic.List&lt;T&gt; Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.get_Items()'.
             /// </summary>
             public static FakesDelegates.Func<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.List<T>> ItemsGet {
-                [ShimMethod("get_Items", 36)]
+                [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
 ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "get_Items", typeof(System.Collections.Generic.List<T>));
                 }
@@ -258,7 +258,7 @@ ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.
             /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.set_Items(System.Collections.Generic.List&lt;T&gt;)'.
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, System.Collections.Generic.List<T>> ItemsSetListOfT0 {
-                [ShimMethod("set_Items", 36)]
+                [ShimMethod("set_Items", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
 ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "set_Items", typeof(void), typeof(System.Collections.Generic.List<T>));
                 }
@@ -267,7 +267,7 @@ ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.
             /// Sets the underlying delegate for 'System.Void Dordaren.FakesSample.Common.RepositoryMock&lt;T&gt;.Save(T)'.
             /// </summary>
             public static FakesDelegates.Action<global::Dordaren.FakesSample.Common.RepositoryMock<T>, T> SaveT0 {
-                [ShimMethod("Save", 20)]
+                [ShimMethod("Save", BindingFlags.Instance | BindingFlags.Public)]
                 set {
 ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), null, "Save", typeof(void), typeof(T));
                 }

@@ -108,7 +108,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The receiver is null because a constructor replacement applies to every Person
@@ -127,7 +127,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         {
             // Both constructor shims use the name ".ctor"; only the parameter type array in the
             // setter below tells them apart.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array must list the constructor's parameters in their declared order:
@@ -147,7 +147,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         {
             // The string must equal the accessor's metadata name, get_CreateDate, because a
             // property getter is matched as a method of that name.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CreateDate", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CreateDate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns this parameterless Func<DateTime> into a delegate that takes the
@@ -166,7 +166,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime> CreateDateSetDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_CreateDate", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_CreateDate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // A void return and a single DateTime parameter identify set_CreateDate. The
@@ -182,7 +182,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> EmailAddressGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EmailAddress", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EmailAddress", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // It is matched as get_EmailAddress with a string return and no parameters. The
@@ -199,7 +199,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> EmailAddressSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EmailAddress", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EmailAddress", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single string parameter in the array must match the setter's signature, or
@@ -215,7 +215,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> FirstNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // It is matched by name, string return and an empty parameter list, so only the
@@ -231,7 +231,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FirstNameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FirstName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FirstName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The delegate replaces the whole setter body for this instance. Whatever the real
@@ -247,7 +247,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> IdGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type int must match get_Id exactly, since the return type is part of
@@ -263,7 +263,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> IdSetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Id", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The one int parameter listed here is what identifies set_Id among Person's
@@ -279,7 +279,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime> LastModifiedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastModified", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastModified", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // This follows the same pattern as CreateDateGet: a DateTime return and no
@@ -295,7 +295,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime> LastModifiedSetDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastModified", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastModified", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The DateTime parameter type must match set_LastModified's declared parameter for
@@ -311,7 +311,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> LastNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the LastName getter of the bound Person is replaced; other instances keep
@@ -327,7 +327,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> LastNameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastName", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // A void return plus one string parameter identify set_LastName; the delegate
@@ -343,7 +343,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NotesGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Notes", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Notes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // It is matched as get_Notes with a string return. The replacement is scoped to
@@ -359,7 +359,7 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NotesSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Notes", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Notes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The string parameter listed here must line up with set_Notes's signature.
@@ -379,7 +379,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, global::System.DateTime> CreateDateGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CreateDate", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CreateDate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A null receiver makes this getter replacement apply to every Person, so the
@@ -396,7 +396,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, global::System.DateTime> CreateDateSetDateTime
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_CreateDate", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_CreateDate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The Action is passed on as it is. Its argument order, Person first and then
@@ -413,7 +413,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, string> EmailAddressGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EmailAddress", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EmailAddress", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // With a null receiver, this replaces get_EmailAddress on every Person, and
@@ -429,7 +429,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, string> EmailAddressSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EmailAddress", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EmailAddress", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The Person comes first and the assigned string second, matching receiver
@@ -445,7 +445,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, string> FirstNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This applies to all instances, so a test that needs different first names
@@ -461,7 +461,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, string> FirstNameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FirstName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FirstName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_FirstName", typeof(void), new global::System.Type[] { typeof(string) });
@@ -475,7 +475,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, int> IdGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives each Person whose Id is read and must return an int
@@ -491,7 +491,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, int> IdSetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Id", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This replaces set_Id for every Person. The instance and the int being
@@ -507,7 +507,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, global::System.DateTime> LastModifiedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastModified", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastModified", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // With a null receiver the replacement covers all instances; the int-free
@@ -523,7 +523,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, global::System.DateTime> LastModifiedSetDateTime
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastModified", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastModified", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The Person and the new DateTime arrive in that order for every instance's
@@ -539,7 +539,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, string> LastNameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This replaces get_LastName type-wide; the delegate sees which Person is
@@ -555,7 +555,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, string> LastNameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastName", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LastName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The order is instance first, then the assigned string, for every Person.
@@ -570,7 +570,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.Common.Person, string> NotesGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Notes", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Notes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This covers get_Notes on all instances. The empty parameter array marks it
@@ -586,7 +586,7 @@ namespace Dordaren.FakesSample.Common.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.Person, string> NotesSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Notes", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Notes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This replaces set_Notes for every Person, and its delegate receives the

@@ -43,7 +43,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), null, ".ctor", typeof(void), new global::System.Type[0]);
@@ -51,7 +51,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> LoadPersonInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -62,7 +62,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> SavePersonFakesDataSetPersonRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -78,7 +78,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> LoadPersonInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;
@@ -88,7 +88,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> SavePersonFakesDataSetPersonRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;

@@ -21,7 +21,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> AdaptFakesDataSetPersonRowIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -33,7 +33,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> AdaptIPersonFakesDataSetPersonRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -66,7 +66,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), null, ".ctor", typeof(void), new global::System.Type[0]);
@@ -80,7 +80,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> AdaptFakesDataSetPersonRowIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> right = value;
@@ -91,7 +91,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> AdaptIPersonFakesDataSetPersonRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;

@@ -21,7 +21,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> AdapterInstanceGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -62,7 +62,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, ".ctor", typeof(void), new global::System.Type[0]);
@@ -70,7 +70,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> GetAll
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -80,7 +80,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Dordaren.FakesSample.Common.IPerson> GetByIdInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -91,7 +91,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.IPerson> DeleteIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -102,7 +102,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.IPerson> SaveExistingIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -113,7 +113,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.IPerson> SaveIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -124,7 +124,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.Common.IPerson> SaveNewIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
@@ -140,7 +140,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> GetAll
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> right = value;
@@ -149,7 +149,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> GetByIdInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> right = value;
@@ -159,7 +159,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> DeleteIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
@@ -169,7 +169,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> AdapterInstanceGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> right = value;
@@ -178,7 +178,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> SaveNewIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
@@ -188,7 +188,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> SaveExistingIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
@@ -198,7 +198,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> SaveIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;

@@ -32,9 +32,8 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         {
             // The name string must be the compiled accessor name, get_ followed by the property
             // name. If the property in TableAdapterManager is renamed, this string no longer names
-            // it. Across this file, 20 always appears with SetShimPublicInstance and 36 with
-            // SetShimNonPublicInstance. Keep the number in step with the call in the setter body.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BackupDataSetBeforeUpdate", 20)]
+            // it. Keep the binding flags in step with the call in the setter body.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BackupDataSetBeforeUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless Func<bool> into a delegate whose first
@@ -57,7 +56,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         {
             // Action<bool> carries only the assigned value. The instance is added as the leading
             // argument by Uncurrify in the body.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackupDataSetBeforeUpdate", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackupDataSetBeforeUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array lists the one bool parameter of set_BackupDataSetBeforeUpdate,
@@ -159,7 +158,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         {
             // This getter takes no arguments, so no Type array follows the return type in the
             // body.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Connection", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Connection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type passed is the IDbConnection interface, matching how the property
@@ -180,7 +179,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         {
             // This pairs with ConnectionGet. Each accessor is a separate member and is detoured
             // separately.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Connection", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Connection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The Type array names IDbConnection as the single parameter of set_Connection, so
@@ -203,7 +202,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         {
             // The property is static even though it sits among per-instance entries. A constructor
             // replacement cannot be keyed to an object that is only being created.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // This entry passes null as the instance and hands the delegate over without
@@ -224,7 +223,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Data.DataRow[], global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Data.DataRow[]> GetRealUpdatedRowsDataRowArrayListOfDataRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRealUpdatedRows", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRealUpdatedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // GetRealUpdatedRows is not public, so it is registered through
@@ -249,8 +248,8 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Data.IDbConnection, bool> MatchTableAdapterConnectionIDbConnection
         {
-            // The number 36 here goes with the non-public registration in the body.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MatchTableAdapterConnection", 36)]
+            // The non-public flag here goes with the non-public registration in the body.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MatchTableAdapterConnection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // MatchTableAdapterConnection is non-public. After Uncurrify, the delegate is
@@ -271,7 +270,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter> PersonTableAdapterGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PersonTableAdapter", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PersonTableAdapter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is the PersonTableAdapter class itself, so the delegate must
@@ -290,7 +289,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter> PersonTableAdapterSetPersonTableAdapter
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PersonTableAdapter", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PersonTableAdapter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The setter's one parameter is the PersonTableAdapter being assigned. The return
@@ -311,7 +310,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Data.DataRow[], global::System.Data.DataRelation, bool> SortSelfReferenceRowsDataRowArrayDataRelationBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SortSelfReferenceRows", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SortSelfReferenceRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // The method returns nothing, so typeof(void) fills the return slot. All three
@@ -335,7 +334,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TableAdapterInstanceCountGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TableAdapterInstanceCount", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TableAdapterInstanceCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The getter returns int and takes no arguments, so only the name and typeof(int)
@@ -354,9 +353,9 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSet, int> UpdateAllFakesDataSet
         {
-            // UpdateAll is public and takes the FakesDataSet. That is why it pairs 20 with
-            // SetShimPublicInstance, unlike the non-public Update helpers below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateAll", 20)]
+            // UpdateAll is public and takes the FakesDataSet. That is why it pairs the public
+            // flag with SetShimPublicInstance, unlike the non-public Update helpers below.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The int returned by the delegate is what callers of UpdateAll receive on the
@@ -377,7 +376,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateDeletedRowsFakesDataSetListOfDataRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateDeletedRows", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateDeletedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // UpdateDeletedRows is non-public. Its parameters are the FakesDataSet and one
@@ -399,7 +398,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateInsertedRowsFakesDataSetListOfDataRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateInsertedRows", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateInsertedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // This has the same signature shape as UpdateDeletedRows. Only the name string
@@ -421,7 +420,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption> UpdateOrderGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UpdateOrder", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UpdateOrder", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // UpdateOrderOption is nested inside TableAdapterManager, so both the delegate and
@@ -440,7 +439,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption> UpdateOrderSetTableAdapterManagerUpdateOrderOption
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UpdateOrder", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UpdateOrder", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter type is the nested UpdateOrderOption, and the return is
@@ -461,7 +460,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateUpdatedRowsFakesDataSetListOfDataRowListOfDataRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateUpdatedRows", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateUpdatedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
                 // Both List<DataRow> parameters have the same type, so the Type array cannot tell
@@ -495,7 +494,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // This uses the same member name and number as the per-instance
                 // BackupDataSetBeforeUpdateGet. Only the instance argument and the delegate shape
                 // differ.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BackupDataSetBeforeUpdate", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BackupDataSetBeforeUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // With a null instance and no Uncurrify, the delegate must already take the
@@ -515,7 +514,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, bool> BackupDataSetBeforeUpdateSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackupDataSetBeforeUpdate", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackupDataSetBeforeUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
@@ -534,7 +533,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection> ConnectionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Connection", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Connection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate takes the TableAdapterManager and returns the IDbConnection to
@@ -553,7 +552,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection> ConnectionSetIDbConnection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Connection", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Connection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the TableAdapterManager first and the IDbConnection
@@ -574,7 +573,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Data.DataRow[]> GetRealUpdatedRowsDataRowArrayListOfDataRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRealUpdatedRows", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRealUpdatedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This is the non-public registration with a null instance. The delegate's
@@ -597,7 +596,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection, bool> MatchTableAdapterConnectionIDbConnection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MatchTableAdapterConnection", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MatchTableAdapterConnection", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The TableAdapterManager comes first, then the IDbConnection, and the result
@@ -618,7 +617,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter> PersonTableAdapterGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PersonTableAdapter", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PersonTableAdapter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate maps a TableAdapterManager to the PersonTableAdapter it should
@@ -637,7 +636,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter> PersonTableAdapterSetPersonTableAdapter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PersonTableAdapter", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PersonTableAdapter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The TableAdapterManager comes first, then the PersonTableAdapter being
@@ -658,7 +657,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Data.DataRelation, bool> SortSelfReferenceRowsDataRowArrayDataRelationBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SortSelfReferenceRows", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SortSelfReferenceRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The TableAdapterManager comes first, followed by DataRow[], DataRelation and
@@ -681,7 +680,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, int> TableAdapterInstanceCountGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TableAdapterInstanceCount", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TableAdapterInstanceCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate maps a TableAdapterManager to the int count it should report.
@@ -699,7 +698,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, int> UpdateAllFakesDataSet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateAll", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the TableAdapterManager and the FakesDataSet. Its int
@@ -720,7 +719,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateDeletedRowsFakesDataSetListOfDataRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateDeletedRows", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateDeletedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This is non-public, with the TableAdapterManager, FakesDataSet and
@@ -742,7 +741,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateInsertedRowsFakesDataSetListOfDataRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateInsertedRows", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateInsertedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // This has the same shape as UpdateDeletedRows. Only the name string selects
@@ -764,7 +763,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption> UpdateOrderGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UpdateOrder", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UpdateOrder", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The delegate maps a TableAdapterManager to an UpdateOrderOption value.
@@ -782,7 +781,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption> UpdateOrderSetTableAdapterManagerUpdateOrderOption
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UpdateOrder", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UpdateOrder", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The TableAdapterManager comes first, then the UpdateOrderOption being
@@ -803,7 +802,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Collections.Generic.List<global::System.Data.DataRow>, int> UpdateUpdatedRowsFakesDataSetListOfDataRowListOfDataRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateUpdatedRows", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateUpdatedRows", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The two List<DataRow> parameters follow the FakesDataSet in declared order,

@@ -69,10 +69,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public ShimMethodAttribute(string name, BindingFlags bindingFlags)
         {
         }
-
-        public ShimMethodAttribute(string name, int bindingFlags)
-        {
-        }
     }
 
     public abstract class ShimBase<T>
