@@ -209,7 +209,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 {
                     // Passing true binds the getter accessor. The observer receives a delegate for
                     // the property rather than a method name.
-                    var ___CreateDateGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "CreateDate", true, typeof(global::System.DateTime));
+                    var ___CreateDateGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "CreateDate", true, typeof(global::System.DateTime));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___CreateDateGetter);
                 }
                 // The field is copied to a local so that the null test and the call use the same
@@ -235,7 +235,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 {
                     // Passing false binds the setter accessor, the counterpart of the getter
                     // binding above.
-                    var ___CreateDateSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "CreateDate", false, typeof(global::System.DateTime));
+                    var ___CreateDateSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "CreateDate", false, typeof(global::System.DateTime));
                     // The written value is passed along, so the recorded call carries its
                     // argument.
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___CreateDateSetter, value);
@@ -269,7 +269,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___EmailAddressGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "EmailAddress", true, typeof(global::System.String));
+                    var ___EmailAddressGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "EmailAddress", true, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___EmailAddressGetter);
                 }
                 var ___EmailAddressGet = this.EmailAddressGet;
@@ -287,7 +287,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___EmailAddressSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "EmailAddress", false, typeof(global::System.String));
+                    var ___EmailAddressSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "EmailAddress", false, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___EmailAddressSetter, value);
                 }
                 var ___EmailAddressSet = this.EmailAddressSetString;
@@ -317,7 +317,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___FirstNameGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "FirstName", true, typeof(global::System.String));
+                    var ___FirstNameGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "FirstName", true, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___FirstNameGetter);
                 }
                 var ___FirstNameGet = this.FirstNameGet;
@@ -335,7 +335,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___FirstNameSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "FirstName", false, typeof(global::System.String));
+                    var ___FirstNameSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "FirstName", false, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___FirstNameSetter, value);
                 }
                 var ___FirstNameSet = this.FirstNameSetString;
@@ -365,7 +365,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___IdGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Id", true, typeof(global::System.Int32));
+                    var ___IdGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Id", true, typeof(global::System.Int32));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___IdGetter);
                 }
                 var ___IdGet = this.IdGet;
@@ -383,7 +383,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___IdSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Id", false, typeof(global::System.Int32));
+                    var ___IdSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Id", false, typeof(global::System.Int32));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___IdSetter, value);
                 }
                 var ___IdSet = this.IdSetInt32;
@@ -413,7 +413,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___LastModifiedGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastModified", true, typeof(global::System.DateTime));
+                    var ___LastModifiedGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastModified", true, typeof(global::System.DateTime));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___LastModifiedGetter);
                 }
                 var ___LastModifiedGet = this.LastModifiedGet;
@@ -431,7 +431,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___LastModifiedSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastModified", false, typeof(global::System.DateTime));
+                    var ___LastModifiedSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastModified", false, typeof(global::System.DateTime));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___LastModifiedSetter, value);
                 }
                 var ___LastModifiedSet = this.LastModifiedSetDateTime;
@@ -462,7 +462,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___LastNameGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastName", true, typeof(global::System.String));
+                    var ___LastNameGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastName", true, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___LastNameGetter);
                 }
                 var ___LastNameGet = this.LastNameGet;
@@ -480,7 +480,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___LastNameSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastName", false, typeof(global::System.String));
+                    var ___LastNameSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "LastName", false, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___LastNameSetter, value);
                 }
                 var ___LastNameSet = this.LastNameSetString;
@@ -510,7 +510,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___NotesGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Notes", true, typeof(global::System.String));
+                    var ___NotesGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Notes", true, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___NotesGetter);
                 }
                 var ___NotesGet = this.NotesGet;
@@ -528,7 +528,7 @@ namespace Dordaren.FakesSample.Business.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___NotesSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Notes", false, typeof(global::System.String));
+                    var ___NotesSetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Dordaren.FakesSample.Business.IPerson), "Notes", false, typeof(global::System.String));
                     instanceObserver.Enter((typeof(global::Dordaren.FakesSample.Business.IPerson)), ___NotesSetter, value);
                 }
                 var ___NotesSet = this.NotesSetString;

@@ -115,7 +115,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // created through this signature, not to one object. The delegate gets the Person
                 // being built as its only argument, so any state the test needs must be set on
                 // that argument inside the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
 
         }
@@ -134,7 +134,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // an int, four strings, then two DateTimes. Together with ".ctor" and the void
                 // return, it is what picks this overload over the parameterless one. Reordering,
                 // adding or dropping an entry means it no longer names this constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, ".ctor", typeof(void), new global::System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(string), typeof(global::System.DateTime), typeof(global::System.DateTime) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, ".ctor", typeof(void), new global::System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(string), typeof(global::System.DateTime), typeof(global::System.DateTime) });
             }
 
         }
@@ -385,7 +385,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                     // A null receiver makes this getter replacement apply to every Person, so the
                     // delegate takes the Person explicitly as its first argument. The per-instance
                     // CreateDateGet instead hides that argument through Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_CreateDate", typeof(global::System.DateTime), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_CreateDate", typeof(global::System.DateTime), new global::System.Type[0]);
                 }
 
             }
@@ -402,7 +402,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                     // The Action is passed on as it is. Its argument order, Person first and then
                     // the new DateTime, has to match the instance receiver followed by the
                     // setter's single parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_CreateDate", typeof(void), new global::System.Type[] { typeof(global::System.DateTime) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_CreateDate", typeof(void), new global::System.Type[] { typeof(global::System.DateTime) });
                 }
 
             }
@@ -418,7 +418,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // With a null receiver, this replaces get_EmailAddress on every Person, and
                     // the delegate receives the instance being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_EmailAddress", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_EmailAddress", typeof(string), new global::System.Type[0]);
                 }
 
             }
@@ -434,7 +434,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // The Person comes first and the assigned string second, matching receiver
                     // then parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_EmailAddress", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_EmailAddress", typeof(void), new global::System.Type[] { typeof(string) });
                 }
 
             }
@@ -450,7 +450,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // This applies to all instances, so a test that needs different first names
                     // per object must branch on the Person argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_FirstName", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_FirstName", typeof(string), new global::System.Type[0]);
                 }
 
             }
@@ -464,7 +464,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FirstName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_FirstName", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_FirstName", typeof(void), new global::System.Type[] { typeof(string) });
                 }
 
             }
@@ -480,7 +480,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // The delegate receives each Person whose Id is read and must return an int
                     // for it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_Id", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_Id", typeof(int), new global::System.Type[0]);
                 }
 
             }
@@ -496,7 +496,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // This replaces set_Id for every Person. The instance and the int being
                     // assigned arrive as the two arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_Id", typeof(void), new global::System.Type[] { typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_Id", typeof(void), new global::System.Type[] { typeof(int) });
                 }
 
             }
@@ -512,7 +512,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // With a null receiver the replacement covers all instances; the int-free
                     // parameter list marks it as the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_LastModified", typeof(global::System.DateTime), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_LastModified", typeof(global::System.DateTime), new global::System.Type[0]);
                 }
 
             }
@@ -528,7 +528,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // The Person and the new DateTime arrive in that order for every instance's
                     // LastModified setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_LastModified", typeof(void), new global::System.Type[] { typeof(global::System.DateTime) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_LastModified", typeof(void), new global::System.Type[] { typeof(global::System.DateTime) });
                 }
 
             }
@@ -544,7 +544,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // This replaces get_LastName type-wide; the delegate sees which Person is
                     // being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_LastName", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_LastName", typeof(string), new global::System.Type[0]);
                 }
 
             }
@@ -559,7 +559,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 set
                 {
                     // The order is instance first, then the assigned string, for every Person.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_LastName", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_LastName", typeof(void), new global::System.Type[] { typeof(string) });
                 }
 
             }
@@ -575,7 +575,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // This covers get_Notes on all instances. The empty parameter array marks it
                     // as the getter rather than the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "get_Notes", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "get_Notes", typeof(string), new global::System.Type[0]);
                 }
 
             }
@@ -591,7 +591,7 @@ namespace Dordaren.FakesSample.Common.Fakes
                 {
                     // This replaces set_Notes for every Person, and its delegate receives the
                     // instance followed by the new string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), (object)null, "set_Notes", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.Common.Person), null, "set_Notes", typeof(void), new global::System.Type[] { typeof(string) });
                 }
 
             }

@@ -49,7 +49,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
         
         public ShimSqlPersonRepository Bind(global::Dordaren.FakesSample.Common.IRepository<global::Dordaren.FakesSample.Common.IPerson> target)
         {
-            if (((object)(target) == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

@@ -41,7 +41,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // TableAdapterManager-to-bool delegate. Passing base.Instance limits the detour to
                 // that one object rather than the whole type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, bool>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, bool>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "get_BackupDataSetBeforeUpdate", 
@@ -63,7 +63,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // and typeof(void) is its return. Together with the name, they identify which
                 // member is detoured.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, bool>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, bool>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "set_BackupDataSetBeforeUpdate", 
@@ -164,7 +164,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The return type passed is the IDbConnection interface, matching how the property
                 // is declared, not any concrete connection class.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "get_Connection", 
@@ -185,7 +185,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The Type array names IDbConnection as the single parameter of set_Connection, so
                 // the assigned connection reaches the delegate as that interface.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "set_Connection", 
@@ -210,7 +210,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // tied to base.Instance. The delegate's single parameter is the
                 // TableAdapterManager being constructed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         null, 
                         ".ctor", 
@@ -232,7 +232,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // are parameters, and the trailing DataRow[] is the return type. The two DataRow[]
                 // entries play different roles.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Data.DataRow[]>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Data.DataRow[]>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "GetRealUpdatedRows", 
@@ -255,7 +255,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // MatchTableAdapterConnection is non-public. After Uncurrify, the delegate is
                 // TableAdapterManager, IDbConnection to bool.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection, bool>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.IDbConnection, bool>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "MatchTableAdapterConnection", 
@@ -276,7 +276,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The return type is the PersonTableAdapter class itself, so the delegate must
                 // produce that type or null.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "get_PersonTableAdapter", 
@@ -295,7 +295,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The setter's one parameter is the PersonTableAdapter being assigned. The return
                 // slot holds typeof(void).
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "set_PersonTableAdapter", 
@@ -317,7 +317,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // parameter types follow in declaration order: DataRow[], DataRelation, bool.
                 // Reordering them names a different signature.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Data.DataRelation, bool>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::System.Data.DataRow[], global::System.Data.DataRelation, bool>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "SortSelfReferenceRows", 
@@ -340,7 +340,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The getter returns int and takes no arguments, so only the name and typeof(int)
                 // identify it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, int>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, int>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "get_TableAdapterInstanceCount", 
@@ -361,7 +361,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The int returned by the delegate is what callers of UpdateAll receive on the
                 // detoured instance.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, int>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, int>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "UpdateAll", 
@@ -382,7 +382,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // UpdateDeletedRows is non-public. Its parameters are the FakesDataSet and one
                 // List<DataRow>, and it returns int.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "UpdateDeletedRows", 
@@ -404,7 +404,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // This has the same signature shape as UpdateDeletedRows. Only the name string
                 // tells the two registrations apart.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "UpdateInsertedRows", 
@@ -426,7 +426,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // UpdateOrderOption is nested inside TableAdapterManager, so both the delegate and
                 // typeof refer to it through the outer type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "get_UpdateOrder", 
@@ -445,7 +445,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // The parameter type is the nested UpdateOrderOption, and the return is
                 // typeof(void).
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager.UpdateOrderOption>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "set_UpdateOrder", 
@@ -468,7 +468,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 // Uncurrify's type list ends with int, which is the return type, and the same int
                 // is passed separately as typeof(int).
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>())), 
+                        value.Uncurrify<global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager, global::Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Collections.Generic.List<global::System.Data.DataRow>, global::System.Collections.Generic.List<global::System.Data.DataRow>, int>(), 
                         typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                         base.Instance, 
                         "UpdateUpdatedRows", 
@@ -501,7 +501,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // TableAdapterManager as its first parameter. This lets one delegate serve any
                     // object, and the object being called arrives as that argument.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "get_BackupDataSetBeforeUpdate", 
@@ -518,7 +518,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "set_BackupDataSetBeforeUpdate", 
@@ -539,7 +539,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The delegate takes the TableAdapterManager and returns the IDbConnection to
                     // hand back for that object.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "get_Connection", 
@@ -558,7 +558,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The delegate receives the TableAdapterManager first and the IDbConnection
                     // being assigned second.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "set_Connection", 
@@ -580,7 +580,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // parameters are the TableAdapterManager, the DataRow[] and the List<DataRow>,
                     // and it returns DataRow[].
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "GetRealUpdatedRows", 
@@ -602,7 +602,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The TableAdapterManager comes first, then the IDbConnection, and the result
                     // is bool.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "MatchTableAdapterConnection", 
@@ -623,7 +623,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The delegate maps a TableAdapterManager to the PersonTableAdapter it should
                     // return.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "get_PersonTableAdapter", 
@@ -642,7 +642,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The TableAdapterManager comes first, then the PersonTableAdapter being
                     // assigned. The return is typeof(void).
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "set_PersonTableAdapter", 
@@ -663,7 +663,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The TableAdapterManager comes first, followed by DataRow[], DataRelation and
                     // bool in declaration order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "SortSelfReferenceRows", 
@@ -685,7 +685,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 {
                     // The delegate maps a TableAdapterManager to the int count it should report.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "get_TableAdapterInstanceCount", 
@@ -704,7 +704,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The delegate receives the TableAdapterManager and the FakesDataSet. Its int
                     // result replaces UpdateAll's result for whichever object is called.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "UpdateAll", 
@@ -725,7 +725,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // This is non-public, with the TableAdapterManager, FakesDataSet and
                     // List<DataRow> as parameters and int as the result.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "UpdateDeletedRows", 
@@ -747,7 +747,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // This has the same shape as UpdateDeletedRows. Only the name string selects
                     // UpdateInsertedRows.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "UpdateInsertedRows", 
@@ -768,7 +768,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 {
                     // The delegate maps a TableAdapterManager to an UpdateOrderOption value.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "get_UpdateOrder", 
@@ -787,7 +787,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The TableAdapterManager comes first, then the UpdateOrderOption being
                     // assigned. The return is typeof(void).
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "set_UpdateOrder", 
@@ -808,7 +808,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                     // The two List<DataRow> parameters follow the FakesDataSet in declared order,
                     // after the TableAdapterManager that the delegate receives first.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            ((global::System.Delegate)(value)), 
+                            value, 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.TableAdapterManager), 
                             null, 
                             "UpdateUpdatedRows", 

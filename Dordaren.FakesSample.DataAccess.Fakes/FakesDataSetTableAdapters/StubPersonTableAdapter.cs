@@ -51,8 +51,8 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 {
                     // A property accessor cannot be named as a method group, so the observer's
                     // delegate is built by binding. True selects the getter.
-                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type) typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) , (global::System.Object) this , (global::System.Type) typeof(global::System.ComponentModel.Component) , "CanRaiseEvents", true, (global::System.Type) typeof(bool)));
-                    instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate);
+                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) , this , typeof(global::System.ComponentModel.Component) , "CanRaiseEvents", true, typeof(bool)));
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate);
                 }
                 // The public field is copied once into a local, so a reassignment by another
                 // thread between the null check and the call cannot invoke null.
@@ -83,7 +83,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32>(this.Delete);
                 // The seven arguments travel as one object array in declaration order. The int and
                 // DateTime values are boxed into it.
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, new object[] {Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified});
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, new object[] {Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified});
             }
             // Overloads are kept apart by the parameter types spelled into each field name, so
             // each overload needs its own field.
@@ -110,7 +110,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 // A single argument is passed directly, not wrapped in an array.
-                instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate, disposing);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate, disposing);
             }
             var del = this.DisposeBoolean;
             if (del != null) 
@@ -142,7 +142,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable, global::System.Int32>(this.Fill);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataTable);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataTable);
             }
             var del = this.FillFakesDataSetPersonDataTable;
             if (del != null) 
@@ -164,7 +164,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable, global::System.String, global::System.Int32>(this.FillByEmailAddress);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataTable, EmailAddress);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataTable, EmailAddress);
             }
             var del = this.FillByEmailAddressFakesDataSetPersonDataTableString;
             if (del != null) 
@@ -186,7 +186,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable, global::System.Int32, global::System.Int32>(this.FillById);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataTable, Id);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataTable, Id);
             }
             var del = this.FillByIdFakesDataSetPersonDataTableInt32;
             if (del != null) 
@@ -208,7 +208,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable>(this.GetData);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate);
             }
             var del = this.GetData01;
             if (del != null) 
@@ -229,7 +229,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable>(this.GetDataByEmailAddress);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, EmailAddress);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, EmailAddress);
             }
             var del = this.GetDataByEmailAddressString;
             if (del != null) 
@@ -250,7 +250,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable>(this.GetDataById);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, Id);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, Id);
             }
             var del = this.GetDataByIdInt32;
             if (del != null) 
@@ -272,7 +272,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
-                instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate, service);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate, service);
             }
             var del = this.GetServiceType;
             if (del != null) 
@@ -300,7 +300,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32>(this.Insert);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified});
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified});
             }
             var del = this.InsertStringStringStringStringDateTimeDateTime;
             if (del != null) 
@@ -362,8 +362,8 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 if (instanceObserver != null)
                 {
                     // Same binding as for CanRaiseEvents. True selects the Site getter.
-                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type) typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>) , (global::System.Object) this , (global::System.Type) typeof(global::System.ComponentModel.Component) , "Site", true, (global::System.Type) typeof(global::System.ComponentModel.ISite)));
-                    instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate);
+                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>) , this , typeof(global::System.ComponentModel.Component) , "Site", true, typeof(global::System.ComponentModel.ISite)));
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate);
                 }
                 var del = this.SiteGet;
                 if (del != null)
@@ -385,8 +385,8 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 if (instanceObserver != null) 
                 {
                     // False selects the Site setter for the observer's delegate.
-                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type) typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) , (global::System.Object) this , (global::System.Type) typeof(global::System.ComponentModel.Component) , "Site", false, (global::System.Type) typeof(global::System.ComponentModel.ISite)));
-                    instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate, value);
+                    callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) , this , typeof(global::System.ComponentModel.Component) , "Site", false, typeof(global::System.ComponentModel.ISite)));
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate, value);
                 }
                 // When the holder is attached, this stores the value for SiteGet to return.
                 var del = this.SiteSetISite;
@@ -418,7 +418,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                instanceObserver.Enter((global::System.Type) typeof(global::System.ComponentModel.Component), (global::System.Delegate) callDelegate);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), callDelegate);
             }
             var del = this.ToString01;
             if (del != null) 
@@ -442,7 +442,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet, global::System.Int32>(this.Update);
                 // The whole data set is passed by reference. A delegate that changes rows changes
                 // the caller's data set.
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataSet);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataSet);
             }
             var del = this.UpdateFakesDataSet;
             if (del != null) 
@@ -463,7 +463,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Dordaren.FakesSample.DataAccess.FakesDataSet.PersonDataTable, global::System.Int32>(this.Update);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataTable);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataTable);
             }
             var del = this.UpdateFakesDataSetPersonDataTable;
             if (del != null) 
@@ -485,7 +485,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Data.DataRow[], global::System.Int32>(this.Update);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataRows);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataRows);
             }
             var del = this.UpdateDataRowArray;
             if (del != null) 
@@ -507,7 +507,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             if (instanceObserver != null) 
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Data.DataRow, global::System.Int32>(this.Update);
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, dataRow);
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, dataRow);
             }
             var del = this.UpdateDataRow;
             if (del != null) 
@@ -531,7 +531,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32, global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32>(this.Update);
                 // The array keeps the same order as the parameters, so observer entries can be
                 // matched by position, for example index 6 holds Original_Id.
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified, Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified});
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified, Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified});
             }
             var del = this.UpdateStringStringStringStringDateTimeDateTimeInt32StringStringStringStringDateTimeDateTime;
             if (del != null) 
@@ -554,7 +554,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32, global::System.String, global::System.String, global::System.String, global::System.String, global::System.DateTime, global::System.DateTime, global::System.Int32, global::System.Int32>(this.Update);
                 // Id is the last element, index 13, after all the Original_ values.
-                instanceObserver.Enter((global::System.Type) typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), (global::System.Delegate) callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified, Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified, Id});
+                instanceObserver.Enter(typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.PersonTableAdapter), callDelegate, new object[] {FirstName, LastName, EmailAddress, Notes, CreateDate, LastModified, Original_Id, Original_FirstName, Original_LastName, Original_EmailAddress, Original_Notes, Original_CreateDate, Original_LastModified, Id});
             }
             var del = this.UpdateStringStringStringStringDateTimeDateTimeInt32StringStringStringStringDateTimeDateTimeInt32;
             if (del != null) 

@@ -151,7 +151,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
                 return base.GetService(service);
             }
             IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
-            return ((object)(instanceBehavior.Result<StubTableAdapterManager, object>(this, "GetService")));
+            return instanceBehavior.Result<StubTableAdapterManager, object>(this, "GetService");
         }
 
         /// <summary>Initializes the shim behavior</summary>
@@ -280,7 +280,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
             // ToString goes through the same chain, so a default stub does not return the base
             // type name unless CallBase is set.
-            return ((string)(instanceBehavior.Result<StubTableAdapterManager, string>(this, "ToString")));
+            return instanceBehavior.Result<StubTableAdapterManager, string>(this, "ToString");
         }
 
         /// <summary>Sets the stub of TableAdapterManager.UpdateAll(FakesDataSet dataSet)</summary>
@@ -301,7 +301,7 @@ namespace Dordaren.FakesSample.DataAccess.FakesDataSetTableAdapters.Fakes
             IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
             // Without a delegate or CallBase, the returned count comes only from the instance
             // behavior.
-            return ((int)(instanceBehavior.Result<StubTableAdapterManager, int>(this, "UpdateAll")));
+            return instanceBehavior.Result<StubTableAdapterManager, int>(this, "UpdateAll");
         }
     }
 }
