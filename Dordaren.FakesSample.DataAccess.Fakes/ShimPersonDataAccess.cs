@@ -54,8 +54,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), this.Instance, "LoadPerson", typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), this.Instance, "LoadPerson", typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -65,8 +65,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), this.Instance, "SavePerson", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), this.Instance, "SavePerson", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow)});
             }
         }
@@ -81,8 +81,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LoadPerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, int, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), null, "LoadPerson", typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), null, "LoadPerson", typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -91,8 +90,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SavePerson", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonDataAccess, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), null, "SavePerson", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonDataAccess), null, "SavePerson", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow)});
                 }
             }

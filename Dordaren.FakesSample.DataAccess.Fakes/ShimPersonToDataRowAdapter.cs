@@ -24,8 +24,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), this.Instance, "Adapt", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), this.Instance, "Adapt", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), 
                             typeof(global::Dordaren.FakesSample.Common.IPerson)});
             }
@@ -36,8 +36,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), this.Instance, "Adapt", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), this.Instance, "Adapt", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.Common.IPerson), 
                             typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow)});
             }
@@ -83,8 +83,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), null, "Adapt", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), null, "Adapt", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow), 
                                 typeof(global::Dordaren.FakesSample.Common.IPerson)});
                 }
@@ -94,8 +93,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter, global::Dordaren.FakesSample.Common.IPerson, global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), null, "Adapt", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), null, "Adapt", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.Common.IPerson), 
                                 typeof(global::Dordaren.FakesSample.DataAccess.FakesDataSet.PersonRow)});
                 }

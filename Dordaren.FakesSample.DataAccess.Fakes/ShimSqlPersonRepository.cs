@@ -24,8 +24,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "get_AdapterInstance", typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "get_AdapterInstance", typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), new global::System.Type[0]);
             }
         }
 
@@ -73,8 +73,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>), new global::System.Type[0]);
             }
         }
         
@@ -83,8 +83,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "GetById", typeof(global::Dordaren.FakesSample.Common.IPerson), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "GetById", typeof(global::Dordaren.FakesSample.Common.IPerson), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -94,8 +94,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "Delete", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "Delete", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.Common.IPerson)});
             }
         }
@@ -105,8 +105,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "SaveExisting", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "SaveExisting", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.Common.IPerson)});
             }
         }
@@ -116,8 +116,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "Save", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "Save", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.Common.IPerson)});
             }
         }
@@ -127,8 +127,8 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "SaveNew", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), this.Instance, "SaveNew", typeof(void), new global::System.Type[] {
                             typeof(global::Dordaren.FakesSample.Common.IPerson)});
             }
         }
@@ -143,8 +143,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.FakesSample.Common.IPerson>), new global::System.Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> GetByIdInt32
@@ -152,8 +151,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, int, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "GetById", typeof(global::Dordaren.FakesSample.Common.IPerson), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "GetById", typeof(global::Dordaren.FakesSample.Common.IPerson), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -162,8 +160,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "Delete", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "Delete", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.Common.IPerson)});
                 }
             }
@@ -172,8 +169,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AdapterInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "get_AdapterInstance", typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "get_AdapterInstance", typeof(global::Dordaren.FakesSample.DataAccess.PersonToDataRowAdapter), new global::System.Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> SaveNewIPerson
@@ -181,8 +177,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveNew", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "SaveNew", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "SaveNew", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.Common.IPerson)});
                 }
             }
@@ -191,8 +186,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SaveExisting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "SaveExisting", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "SaveExisting", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.Common.IPerson)});
                 }
             }
@@ -201,8 +195,7 @@ namespace Dordaren.FakesSample.DataAccess.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.FakesSample.DataAccess.SqlPersonRepository, global::Dordaren.FakesSample.Common.IPerson> right = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(right, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "Save", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.FakesSample.DataAccess.SqlPersonRepository), null, "Save", typeof(void), new global::System.Type[] {
                                 typeof(global::Dordaren.FakesSample.Common.IPerson)});
                 }
             }
