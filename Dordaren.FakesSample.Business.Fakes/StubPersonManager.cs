@@ -14,8 +14,8 @@ namespace Dordaren.FakesSample.Business.Fakes {
         private bool ___callBase;
 
         /// <summary>Initializes a new instance</summary>
-        public StubPersonManager(global::Dordaren.FakesSample.Business.ILogger instance) : 
-                base(instance) {
+        public StubPersonManager(global::Dordaren.FakesSample.Business.ILogger logger) : 
+                base(logger) {
             // The base PersonManager constructor has already run with the given logger by the time
             // this line executes.
             this.InitializeStub();

@@ -28,14 +28,14 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToCreateDate()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.DateTime CreateDateValue;
             // The backing store is attached only while both delegates are still null and the
             // instance behaviour supplies a value. Assigning just a getter or just a setter keeps
             // that single delegate in charge and leaves the other side on the behaviour. Once a
             // store is attached, both fields are non-null, so later calls leave the stored value
             // in place.
-            if (this.CreateDateSetDateTime == null && this.CreateDateGet == null && instance.TryGetValue(this, out CreateDateValue))
+            if (this.CreateDateSetDateTime == null && this.CreateDateGet == null && instanceBehavior.TryGetValue(this, out CreateDateValue))
             {
                 // The holder starts with the value the behaviour returned, and the getter and
                 // setter below share it. For example, if TryGetValue yields a DateTime of zero
@@ -58,17 +58,16 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // new store.
                 AttachBackingFieldToCreateDate();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                // This local hides the public field of the same name. The delegate bound here is
-                // only handed to the observer and is never invoked, so recording a call does not
-                // change which delegate serves the value.
-                FakesDelegates.Func<global::System.DateTime> CreateDateGet;
+                // The delegate bound here is only handed to the observer and is never invoked, so
+                // recording a call does not change which delegate serves the value.
+                FakesDelegates.Func<global::System.DateTime> CreateDateGetter;
                 if (observer != null)
                 {
                     // The bound delegate describes the getter (true) of CreateDate on IPerson, so
                     // the observer records which member was called and not the test's own
                     // delegate.
-                    CreateDateGet = (FakesDelegates.Func<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "CreateDate", true, typeof(global::System.DateTime));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), CreateDateGet);
+                    CreateDateGetter = (FakesDelegates.Func<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "CreateDate", true, typeof(global::System.DateTime));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), CreateDateGetter);
                 }
 
                 // A delegate the test assigned, or one attached from the backing store, takes
@@ -91,13 +90,13 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // that later reads use.
                 AttachBackingFieldToCreateDate();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.DateTime> CreateDateSetDateTime;
+                FakesDelegates.Action<global::System.DateTime> CreateDateSetter;
                 if (observer != null)
                 {
                     // The false flag selects the setter. The value being assigned goes to the
                     // observer along with the bound delegate.
-                    CreateDateSetDateTime = (FakesDelegates.Action<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "CreateDate", false, typeof(global::System.DateTime));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), CreateDateSetDateTime, value);
+                    CreateDateSetter = (FakesDelegates.Action<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "CreateDate", false, typeof(global::System.DateTime));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), CreateDateSetter, value);
                 }
 
                 var del = this.CreateDateSetDateTime;
@@ -129,12 +128,12 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToEmailAddress()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string EmailAddressValue;
             // This uses the same rule as the other fields: it attaches only when neither
             // EmailAddress delegate is set. A null string from the behaviour is still a value, and
             // the store starts with null.
-            if (this.EmailAddressSetString == null && this.EmailAddressGet == null && instance.TryGetValue(this, out EmailAddressValue))
+            if (this.EmailAddressSetString == null && this.EmailAddressGet == null && instanceBehavior.TryGetValue(this, out EmailAddressValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(EmailAddressValue);
                 this.EmailAddressGet = backingStore.GetGetter();
@@ -153,13 +152,13 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // EmailAddress into a plain stored property on first use.
                 AttachBackingFieldToEmailAddress();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> EmailAddressGet;
+                FakesDelegates.Func<string> EmailAddressGetter;
                 if (observer != null)
                 {
                     // The observer gets a delegate bound to the EmailAddress getter. The field of
                     // that name is read separately below.
-                    EmailAddressGet = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "EmailAddress", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), EmailAddressGet);
+                    EmailAddressGetter = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "EmailAddress", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), EmailAddressGetter);
                 }
 
                 var del = this.EmailAddressGet;
@@ -177,13 +176,13 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToEmailAddress();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> EmailAddressSetString;
+                FakesDelegates.Action<string> EmailAddressSetter;
                 if (observer != null)
                 {
-                    EmailAddressSetString = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "EmailAddress", false, typeof(string));
+                    EmailAddressSetter = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "EmailAddress", false, typeof(string));
                     // The assigned value is recorded with the call, even when a delegate will
                     // handle the set.
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), EmailAddressSetString, value);
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), EmailAddressSetter, value);
                 }
 
                 var del = this.EmailAddressSetString;
@@ -213,11 +212,11 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToFirstName()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string FirstNameValue;
             // If a test assigns only FirstNameGet, the store is never attached, and writes fall
             // through to the behaviour.
-            if (this.FirstNameSetString == null && this.FirstNameGet == null && instance.TryGetValue(this, out FirstNameValue))
+            if (this.FirstNameSetString == null && this.FirstNameGet == null && instanceBehavior.TryGetValue(this, out FirstNameValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(FirstNameValue);
                 this.FirstNameGet = backingStore.GetGetter();
@@ -236,13 +235,12 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // case each get costs only the check.
                 AttachBackingFieldToFirstName();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> FirstNameGet;
+                FakesDelegates.Func<string> FirstNameGetter;
                 if (observer != null)
                 {
-                    // This local hides the FirstNameGet field. It only carries the bound delegate
-                    // to the observer.
-                    FirstNameGet = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "FirstName", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), FirstNameGet);
+                    // This local only carries the bound delegate to the observer.
+                    FirstNameGetter = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "FirstName", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), FirstNameGetter);
                 }
 
                 var del = this.FirstNameGet;
@@ -261,11 +259,11 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // here is what later gets return.
                 AttachBackingFieldToFirstName();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> FirstNameSetString;
+                FakesDelegates.Action<string> FirstNameSetter;
                 if (observer != null)
                 {
-                    FirstNameSetString = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "FirstName", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), FirstNameSetString, value);
+                    FirstNameSetter = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "FirstName", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), FirstNameSetter, value);
                 }
 
                 var del = this.FirstNameSetString;
@@ -295,11 +293,11 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToId()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             int IdValue;
             // Id belongs to IInt32Id, not IPerson, but it follows the same attach rule. The int
             // store starts with whatever value the behaviour yields, which may be zero.
-            if (this.IdSetInt32 == null && this.IdGet == null && instance.TryGetValue(this, out IdValue))
+            if (this.IdSetInt32 == null && this.IdGet == null && instanceBehavior.TryGetValue(this, out IdValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(IdValue);
                 this.IdGet = backingStore.GetGetter();
@@ -316,15 +314,15 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToId();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<int> IdGet;
+                FakesDelegates.Func<int> IdGetter;
                 if (observer != null)
                 {
                     // The type passed here is IInt32Id, so the observer reports Id as a member of
                     // IInt32Id rather than IPerson.
-                    IdGet = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.FakesSample.Common.IInt32Id), "Id", true, typeof(int));
+                    IdGetter = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.FakesSample.Common.IInt32Id), "Id", true, typeof(int));
                     // The declaring interface given to the observer must match the one used in the
                     // bind call above.
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IInt32Id), IdGet);
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IInt32Id), IdGetter);
                 }
 
                 var del = this.IdGet;
@@ -342,12 +340,12 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToId();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<int> IdSetInt32;
+                FakesDelegates.Action<int> IdSetter;
                 if (observer != null)
                 {
-                    IdSetInt32 = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.FakesSample.Common.IInt32Id), "Id", false, typeof(int));
+                    IdSetter = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.FakesSample.Common.IInt32Id), "Id", false, typeof(int));
                     // The observer records the set on IInt32Id together with the assigned int.
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IInt32Id), IdSetInt32, value);
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IInt32Id), IdSetter, value);
                 }
 
                 var del = this.IdSetInt32;
@@ -376,11 +374,11 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToLastModified()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.DateTime LastModifiedValue;
             // LastModified has its own store, separate from CreateDate, so setting one date never
             // changes the other.
-            if (this.LastModifiedSetDateTime == null && this.LastModifiedGet == null && instance.TryGetValue(this, out LastModifiedValue))
+            if (this.LastModifiedSetDateTime == null && this.LastModifiedGet == null && instanceBehavior.TryGetValue(this, out LastModifiedValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.DateTime>(LastModifiedValue);
                 this.LastModifiedGet = backingStore.GetGetter();
@@ -398,13 +396,13 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // Calling this on every get is a no-op once both LastModified delegates exist.
                 AttachBackingFieldToLastModified();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.DateTime> LastModifiedGet;
+                FakesDelegates.Func<global::System.DateTime> LastModifiedGetter;
                 if (observer != null)
                 {
                     // The bound delegate is built for every observed get and is used only for
                     // recording.
-                    LastModifiedGet = (FakesDelegates.Func<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastModified", true, typeof(global::System.DateTime));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastModifiedGet);
+                    LastModifiedGetter = (FakesDelegates.Func<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastModified", true, typeof(global::System.DateTime));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastModifiedGetter);
                 }
 
                 var del = this.LastModifiedGet;
@@ -421,12 +419,12 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToLastModified();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.DateTime> LastModifiedSetDateTime;
+                FakesDelegates.Action<global::System.DateTime> LastModifiedSetter;
                 if (observer != null)
                 {
-                    LastModifiedSetDateTime = (FakesDelegates.Action<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastModified", false, typeof(global::System.DateTime));
+                    LastModifiedSetter = (FakesDelegates.Action<global::System.DateTime>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastModified", false, typeof(global::System.DateTime));
                     // The new DateTime is passed to the observer before any delegate runs.
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastModifiedSetDateTime, value);
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastModifiedSetter, value);
                 }
 
                 var del = this.LastModifiedSetDateTime;
@@ -455,10 +453,10 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToLastName()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string LastNameValue;
             // LastName attaches only when neither LastName delegate has been assigned.
-            if (this.LastNameSetString == null && this.LastNameGet == null && instance.TryGetValue(this, out LastNameValue))
+            if (this.LastNameSetString == null && this.LastNameGet == null && instanceBehavior.TryGetValue(this, out LastNameValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(LastNameValue);
                 this.LastNameGet = backingStore.GetGetter();
@@ -477,11 +475,11 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // behaviour supplies one.
                 AttachBackingFieldToLastName();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> LastNameGet;
+                FakesDelegates.Func<string> LastNameGetter;
                 if (observer != null)
                 {
-                    LastNameGet = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastName", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastNameGet);
+                    LastNameGetter = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastName", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastNameGetter);
                 }
 
                 var del = this.LastNameGet;
@@ -498,11 +496,11 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToLastName();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> LastNameSetString;
+                FakesDelegates.Action<string> LastNameSetter;
                 if (observer != null)
                 {
-                    LastNameSetString = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastName", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastNameSetString, value);
+                    LastNameSetter = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "LastName", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), LastNameSetter, value);
                 }
 
                 var del = this.LastNameSetString;
@@ -531,11 +529,11 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public void AttachBackingFieldToNotes()
         {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string NotesValue;
             // Notes follows the same rule: a null from the behaviour is stored as the starting
             // value.
-            if (this.NotesSetString == null && this.NotesGet == null && instance.TryGetValue(this, out NotesValue))
+            if (this.NotesSetString == null && this.NotesGet == null && instanceBehavior.TryGetValue(this, out NotesValue))
             {
                 var backingStore = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(NotesValue);
                 this.NotesGet = backingStore.GetGetter();
@@ -554,11 +552,11 @@ namespace Dordaren.FakesSample.Common.Fakes
                 // uses the store.
                 AttachBackingFieldToNotes();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> NotesGet;
+                FakesDelegates.Func<string> NotesGetter;
                 if (observer != null)
                 {
-                    NotesGet = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "Notes", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), NotesGet);
+                    NotesGetter = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "Notes", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), NotesGetter);
                 }
 
                 var del = this.NotesGet;
@@ -575,11 +573,11 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 AttachBackingFieldToNotes();
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> NotesSetString;
+                FakesDelegates.Action<string> NotesSetter;
                 if (observer != null)
                 {
-                    NotesSetString = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "Notes", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), NotesSetString, value);
+                    NotesSetter = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.FakesSample.Common.IPerson), "Notes", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.FakesSample.Common.IPerson), NotesSetter, value);
                 }
 
                 var del = this.NotesSetString;

@@ -46,8 +46,8 @@ namespace Dordaren.FakesSample.Common.Fakes
             {
                 // Overload resolution binds this to the IList overload, so the observer records
                 // which BeforeReturn ran.
-                FakesDelegates.Func<global::System.Collections.Generic.IList<T>, global::System.Collections.Generic.IList<T>> baseCaller = new FakesDelegates.Func<global::System.Collections.Generic.IList<T>, global::System.Collections.Generic.IList<T>>(this.BeforeReturn);
-                observer.Enter(typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), baseCaller, items);
+                FakesDelegates.Func<global::System.Collections.Generic.IList<T>, global::System.Collections.Generic.IList<T>> callDelegate = new FakesDelegates.Func<global::System.Collections.Generic.IList<T>, global::System.Collections.Generic.IList<T>>(this.BeforeReturn);
+                observer.Enter(typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), callDelegate, items);
             }
             FakesDelegates.Func<global::System.Collections.Generic.IList<T>, global::System.Collections.Generic.IList<T>> hookMethod = this.BeforeReturnIListOfT0;
             if ((hookMethod != null))
@@ -73,8 +73,8 @@ namespace Dordaren.FakesSample.Common.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<T, T> baseCaller = new FakesDelegates.Func<T, T>(this.BeforeReturn);
-                observer.Enter(typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), baseCaller, item);
+                FakesDelegates.Func<T, T> callDelegate = new FakesDelegates.Func<T, T>(this.BeforeReturn);
+                observer.Enter(typeof(global::Dordaren.FakesSample.Common.RepositoryMock<T>), callDelegate, item);
             }
             FakesDelegates.Func<T, T> hookMethod = this.BeforeReturnT0;
             if ((hookMethod != null))
