@@ -13,7 +13,6 @@ namespace Dordaren.FakesSample.Common.Fakes
         /// </summary>
         public ShimPerson() : base()
         {
-            return;
         }
 
         /// <summary>
@@ -25,7 +24,6 @@ namespace Dordaren.FakesSample.Common.Fakes
             // Every instance-level property below passes base.Instance as its receiver. Shims set
             // through this object therefore affect only the Person given here, and, as with any
             // Fakes shim, only while a ShimsContext is open.
-            return;
         }
 
         /// <summary>
